@@ -21,7 +21,7 @@ namespace SuperAnalystEngine
 
         public static readonly List<Call> Calls = new List<Call>();
 
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         private delegate int ClassFactory(ref Guid clsid, ref Guid iid, out IntPtr unknown);
 
         [DllImport("ole32.dll")]
