@@ -4,7 +4,7 @@ namespace SuperAnalystLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("551EF12B-EC4E-4A49-BD17-B13AE4773388"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("551EF12B-EC4E-4A49-BD17-B13AE4773388"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IsoHydrologyOperator
     {
         [DispId(1)]

@@ -4,7 +4,7 @@ namespace SuperAnalystLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("8D9E0A4A-2747-472C-9910-8D77526B1BA5"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("8D9E0A4A-2747-472C-9910-8D77526B1BA5"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IsoInterpolateOperator
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
