@@ -21,7 +21,7 @@ namespace SuperAnalystLib
         private void Init()
         {
             IConnectionPoint pCP = null;
-            System.Guid tmp = new System.Guid(new byte[] { 126, 114, 57, 9, 123, 141, 189, 64, 180, 156, 6, 147, 164, 51, 180, 134 });
+            System.Guid tmp = typeof(_DSuperAnalystEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
             this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
