@@ -7,7 +7,7 @@ namespace SuperAnalystLib
     
     
     /// <summary>
-    ///  Implements '_DSuperAnalystEvents_Event' event interface through code transormation	
+    ///  Implements '_DSuperAnalystEvents_Event' event interface through code transformation	
     /// </summary>
     internal sealed partial class _DSuperAnalystEvents_EventProvider : _DSuperAnalystEvents_Event, IDisposable
     {
